@@ -169,8 +169,7 @@ namespace AutoInit
         {
             get
             {
-                return WindowsIdentity.GetCurrent().Owner.IsWellKnown(
-                    WellKnownSidType.BuiltinAdministratorsSid);
+                return new WindowsPrincipal(WindowsIdentity.GetCurrent()).IsInRole(WindowsBuiltInRole.Administrator);
             }
         }
     }

@@ -260,7 +260,7 @@ namespace PAC_Utility
                     // "...\Language\Deutsch.ini" becomes "Deutsch", and tsmi_lng_Click rebuilds
                     // the path from that text. The Replace removes every ".ini" in the name, not
                     // only the extension.
-                    BaseName = f.Replace(App.app.Path + "Language\\", "");
+                    BaseName = Path.GetFileName(f);
                     BaseName = BaseName.Replace(".ini", "");
 
                     ToolStripMenuItem tsmi = new ToolStripMenuItem();
@@ -367,7 +367,7 @@ namespace PAC_Utility
                                 }
 
                                 obj_sub.Close();
-                                cmbSelectLCID.SelectedIndex = Array.IndexOf(sLCID, strLCID);
+                                cmbSelectLCID.SelectedIndex = Array.FindIndex(sLCID, s => string.Equals(s, strLCID, StringComparison.OrdinalIgnoreCase));
                                 
                             }
                             break;
@@ -1028,8 +1028,9 @@ namespace PAC_Utility
 
             /// <summary>
             /// Returns true only when HKLM\path has the subkey item holding the value valueName. A
-            /// missing path makes rkey null, and the resulting exception gives false. Both names
-            /// are compared with ==, so their case must match exactly.
+            /// missing path makes rkey null, and the resulting exception gives false. The subkey
+            /// name is compared without regard to case, as the registry itself does; the value
+            /// name is compared with ==, so its case must match exactly.
             /// </summary>
             private bool isRegistryExist(string path, string item, string valueName)
             {
@@ -1046,7 +1047,7 @@ namespace PAC_Utility
 
                     foreach (string s in CSN)
                     {
-                        if (s == item)
+                        if (string.Equals(s, item, StringComparison.OrdinalIgnoreCase))
                         {
                             rkey = rkey.OpenSubKey(item);
                             VN = rkey.GetValueNames();

@@ -1,0 +1,17 @@
+serial=01-2345-6789
+backplane=1.02
+sdkversion=2.0.1.2
+pacnetversion=2.0.1.1
+cpuversion=1.3
+battery1=1
+battery2=0
+slotcount=7
+slot1=213,I-8155W
+slot2=255,I-87017ZW
+slot3=144,I-87188
+memory.23B00=58 50 39 31 38 31 00 00 00 00 00 00 00 00 00 00 00 00 00 00 8F AE
+watchdog0=on
+watchdog1=on
+led0=off
+led1=on
+led2=on
