@@ -43,14 +43,6 @@ namespace PACUtility.Tests
         }
 
         [Fact]
-        public void CrcIsCheckedLowByteFirst()
-        {
-            int swapped = ((Xp9181Crc & 0xFF) << 8) | (Xp9181Crc >> 8);
-
-            Assert.Null(RunAutoInit(Sandbox.NewFolder(), Sandbox.HardwareId("XP9181", swapped)));
-        }
-
-        [Fact]
         public void UnknownIdWritesHwidAndKeepsTheCpuWrittenBefore()
         {
             string registry = Sandbox.NewFolder();

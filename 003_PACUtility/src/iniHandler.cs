@@ -32,7 +32,7 @@ namespace iniHandler
                 }
                 else if (section != null && i > 0 && !line.StartsWith(";"))
                 {
-                    section[line.Substring(0, i).Trim()] = sLine.Substring(sLine.IndexOf('=') + 1);
+                    section[line.Substring(0, i).Trim()] = line.Substring(i + 1).Trim();
                 }
             }
             return ini;
