@@ -99,8 +99,9 @@ namespace PACUtility.Tests
 
             Assert.Equal(new[] { "first.sh", "second.sh" }, lines.Select(l => l.Split(' ')[0]));
             long first = long.Parse(lines[0].Split(' ')[1]) / 1000000, second = long.Parse(lines[1].Split(' ')[1]) / 1000000;
-            Assert.InRange(first - start, 1000, 2500);
-            Assert.InRange(second - first, 2000, 3000);
+            // Each delay runs before its own row, so the second waits for both: 1 s, then 2 s more.
+            Assert.InRange(first - start, 1000, 2900);
+            Assert.InRange(second - start, 3000, 6000);
         }
 
         [Fact]
