@@ -154,7 +154,7 @@ namespace PACUtility.Tests
 
                 ui.Get<RadioButton>("radioButtonEWFDisable").Checked = true;
                 var shown = FormDriver.Answering(() => ui.Get<Button>("buttonEWFSetting").PerformClick(), "No");
-                Assert.Contains(iniHandler.IniStructure.ReadIni(Sandbox.Bin + "Language/English.ini").GetValue("EWFDisableMsg", "Confirm"), shown.Single());
+                Assert.Contains(PacUtilityTests.English("EWFDisableMsg", "Confirm"), shown.Single());
                 Assert.True(ui.Get<RadioButton>("radioButtonEWFEnable").Checked);
                 Assert.Equal("Filter state: ON", NextSession(ui));
 

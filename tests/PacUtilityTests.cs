@@ -10,7 +10,7 @@ namespace PACUtility.Tests
 {
     public class PacUtilityTests
     {
-        static string English(string section, string key)
+        internal static string English(string section, string key)
         {
             return iniHandler.IniStructure.ReadIni(Sandbox.Bin + "Language/English.ini").GetValue(section, key);
         }

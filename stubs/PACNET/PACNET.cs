@@ -28,23 +28,27 @@ namespace PACNET
             return File.ReadAllLines(FileName);
         }
 
+        /// <summary>
+        /// The index of the line that sets key, or -1.
+        /// </summary>
+        static int Find(List<string> lines, string key)
+        {
+            return lines.FindIndex(l => l.IndexOf('=') > 0 && l.Substring(0, l.IndexOf('=')).Trim() == key);
+        }
+
         public static string Read(string key)
         {
-            foreach (string line in Lines())
-            {
-                int i = line.IndexOf('=');
-                if (i > 0 && line.Substring(0, i).Trim() == key)
-                {
-                    return line.Substring(i + 1).Trim();
-                }
-            }
-            throw new InvalidOperationException("The PAC has no " + key + ".");
+            List<string> lines = new List<string>(Lines());
+            int found = Find(lines, key);
+            if (found < 0)
+                throw new InvalidOperationException("The PAC has no " + key + ".");
+            return lines[found].Substring(lines[found].IndexOf('=') + 1).Trim();
         }
 
         public static void Write(string key, string value)
         {
             List<string> lines = new List<string>(Lines());
-            int found = lines.FindIndex(l => l.IndexOf('=') > 0 && l.Substring(0, l.IndexOf('=')).Trim() == key);
+            int found = Find(lines, key);
             if (found < 0)
                 lines.Add(key + "=" + value);
             else
