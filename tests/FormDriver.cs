@@ -42,11 +42,6 @@ namespace PACUtility.Tests
             return (T)typeof(PAC_Utility.PAC_Utility).GetField(name, Any).GetValue(Form);
         }
 
-        public void Set(string name, object value)
-        {
-            typeof(PAC_Utility.PAC_Utility).GetField(name, Any).SetValue(Form, value);
-        }
-
         public string Text(string name)
         {
             return Get<Control>(name).Text;

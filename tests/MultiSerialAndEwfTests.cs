@@ -96,16 +96,14 @@ namespace PACUtility.Tests
         const string Run = "Software\\Microsoft\\Windows\\CurrentVersion\\Run";
 
         /// <summary>
-        /// Starts the form with ewf_name pointed at the uwfmgr stand-in, whose next-session
+        /// Starts the form, whose ewf_name reaches the uwfmgr stand-in on PATH; its next-session
         /// setting starts off.
         /// </summary>
         static FormDriver Start()
         {
             File.Delete(Sandbox.Root + "/home/.uwfmgr");
             Sandbox.Pac();
-            var ui = FormDriver.Start();
-            ui.Set("ewf_name", Sandbox.Stubs + "/path/uwfmgr.exe");
-            return ui;
+            return FormDriver.Start();
         }
 
         static string NextSession(FormDriver ui)

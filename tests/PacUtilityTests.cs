@@ -186,6 +186,22 @@ namespace PACUtility.Tests
             {
                 Assert.Equal("ja-JP", ((string[])key.GetValue("PreferredUILanguagesPending")).Single(), StringComparer.OrdinalIgnoreCase);
             }
+
+            // WES2009 names its languages by value, and selects the one MUILanguagePending names,
+            // or English without it.
+            Sandbox.SetKey(Registry.LocalMachine, "SYSTEM\\CurrentControlSet\\Control\\Nls\\MUILanguages", "0409", "1", "0407", "1", "0411", "1");
+            foreach (string pending in new[] { null, "00000411" })
+            {
+                if (pending != null)
+                    Sandbox.SetKey(Registry.CurrentUser, "Control Panel\\Desktop", "MUILanguagePending", pending);
+                using (var ui = FormDriver.Start("WES2009", "LX800"))
+                {
+                    ui.SelectTab(4);
+                    var languages = ui.Get<ComboBox>("cmbSelectLCID");
+                    Assert.Equal(new[] { "English", "German", "Japanese" }, languages.Items.Cast<string>().OrderBy(l => l));
+                    Assert.Equal(pending == null ? "English" : "Japanese", languages.SelectedItem);
+                }
+            }
         }
 
         [Fact]
@@ -206,7 +222,7 @@ namespace PACUtility.Tests
                 Assert.Contains("Serial Number : 01-2345-6789", lines);
                 Assert.Contains("Program 1 : /opt/run.sh", lines);
                 Assert.Contains("Program 10 : ", lines);
-                Assert.Contains("EWF Status : ", lines);
+                Assert.Equal("Unified Write Filter configuration", lines[Array.IndexOf(lines, "EWF Status : ") + 1]);
                 Assert.Contains("slot 1 : I-8155W", lines);
                 Assert.Contains("        COM6", lines);
                 Assert.Contains("slot 2 : I-87017ZW", lines);
