@@ -110,7 +110,7 @@ namespace PACUtility.Tests
         {
             ui.SelectTab(0);
             ui.SelectTab(2);
-            return ui.Text("textBoxEWFStatus").Split('\n').Last(l => l.Trim() != "").Trim();
+            return ui.Text("textBoxEWFStatus").Split('\n').Last(l => l.Contains("Filter state")).Trim();
         }
 
         [Fact]

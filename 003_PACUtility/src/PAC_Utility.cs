@@ -293,14 +293,15 @@ namespace PAC_Utility
                         {
                             try
                             {
-                                RegistryKey l_rkey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\LANNOTRA\\AutoExecution");
-                                // Registry values are numbered from zero (Program0..Program9,
-                                // Delay0..Delay9), while the labels read Program 1..10. A missing
-                                // value makes ToString throw. Both boxes are then cleared, even
-                                // when only the Delay value is missing.
-                                txtPs[j].Text = l_rkey.GetValue("Program" + j.ToString()).ToString();
-                                txtDelays[j].Text = l_rkey.GetValue("Delay" + j.ToString()).ToString();
-                                l_rkey.Close();
+                                using (RegistryKey l_rkey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\LANNOTRA\\AutoExecution"))
+                                {
+                                    // Registry values are numbered from zero (Program0..Program9,
+                                    // Delay0..Delay9), while the labels read Program 1..10. A missing
+                                    // value makes ToString throw. Both boxes are then cleared, even
+                                    // when only the Delay value is missing.
+                                    txtPs[j].Text = l_rkey.GetValue("Program" + j.ToString()).ToString();
+                                    txtDelays[j].Text = l_rkey.GetValue("Delay" + j.ToString()).ToString();
+                                }
                             }
                             catch
                             {
@@ -1082,6 +1083,8 @@ namespace PAC_Utility
             //Module on Slot
             private void readModuleNameOnSlot()
             {
+                IntPtr handle = IntPtr.Zero;
+
                 try
                 {
                     // Always shows seven slots, whatever Sys.GetSlotCount() reports. The arrays
@@ -1094,7 +1097,6 @@ namespace PAC_Utility
                         txtSlot[i].Text = "";
                     }
 
-                    IntPtr handle;
                     IntPtr hMutex;
                     int iNotifyIndex;
 
@@ -1138,7 +1140,7 @@ namespace PAC_Utility
 
                                  // The first three characters of the reply are dropped. A reply
                                  // shorter than three characters throws, and the catch below shows
-                                 // the error.
+                                 // the error; the finally still closes the UART.
                                  ModuleName[s] = sResult.Substring(3);
                                  txtSlot[s-1].Text = ModuleName[s];
                              }
@@ -1146,12 +1148,14 @@ namespace PAC_Utility
                         else
                             ModuleName[s] = "";
                     }
-
-                    UART.Close(handle);
                 }
                 catch (System.Exception ex)
                 {
                     MessageBox.Show("Scan Error:" + ex.ToString());
+                }
+                finally
+                {
+                    UART.Close(handle);
                 }
             }
 
@@ -1231,6 +1235,8 @@ namespace PAC_Utility
             //EWF Operation
             public void ReadEWFStatus()
             {
+                // Nothing from an earlier call stays on the tab when this one fails.
+                textBoxEWFStatus.Text = "";
                 try
                 {
                     // ewf is a single static Process reused for every uwfmgr call. FileName is set
@@ -1267,8 +1273,11 @@ namespace PAC_Utility
                         statusStripEWF.Items[1].Text = "Disk is unprotected";
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
+                    // A missing uwfmgr or a failed WMI query is shown below whatever get-config
+                    // printed, so the tab and the saved report tell of it.
+                    textBoxEWFStatus.Text += Environment.NewLine.ToString() + "EWF Error:" + ex.Message;
                 }
             }
 
@@ -1283,13 +1292,24 @@ namespace PAC_Utility
                     ewf.StartInfo.RedirectStandardOutput = true;
                     ewf.StartInfo.CreateNoWindow = true;
                     ewf.Start();
+                    string sOutput = ewf.StandardOutput.ReadToEnd();
                     ewf.WaitForExit();
-                    textBoxEWFStatus.Text = "Write-Protect enable Success!" + Environment.NewLine.ToString() + "You must restart this computer for the changes to take effect.";
 
-                    statusStripEWF.Items[1].Text = "Device [C:] has been protected";
-                    buttonEWFSetting.Enabled = false;
+                    // uwfmgr exits with a non-zero code when the change fails, for example
+                    // without administrator rights. Its output is shown then, in place of success.
+                    if (ewf.ExitCode != 0)
+                    {
+                        textBoxEWFStatus.Text = "Write-Protect enable Failed!" + Environment.NewLine.ToString() + sOutput;
+                    }
+                    else
+                    {
+                        textBoxEWFStatus.Text = "Write-Protect enable Success!" + Environment.NewLine.ToString() + "You must restart this computer for the changes to take effect.";
 
-                    MessageBox.Show(Language.GetValue("Message", "RestartPcMsg"), Language.GetValue("Message", "ChangeEWFTitle"));
+                        statusStripEWF.Items[1].Text = "Device [C:] has been protected";
+                        buttonEWFSetting.Enabled = false;
+
+                        MessageBox.Show(Language.GetValue("Message", "RestartPcMsg"), Language.GetValue("Message", "ChangeEWFTitle"));
+                    }
                 }
 
                 if (radioButtonEWFDisable.Checked)
@@ -1305,10 +1325,19 @@ namespace PAC_Utility
                         ewf.StartInfo.RedirectStandardOutput = true;
                         ewf.StartInfo.CreateNoWindow = true;
                         ewf.Start();
+                        string sOutput = ewf.StandardOutput.ReadToEnd();
                         ewf.WaitForExit();
-                        textBoxEWFStatus.Text = "The change status has been written to device [C:]!" + Environment.NewLine.ToString() + "Write-Protect is still enable.";
 
-                        statusStripEWF.Items[1].Text = "Device [C:] has been protected";
+                        if (ewf.ExitCode != 0)
+                        {
+                            textBoxEWFStatus.Text = "Write-Protect disable Failed!" + Environment.NewLine.ToString() + sOutput;
+                        }
+                        else
+                        {
+                            textBoxEWFStatus.Text = "The change status has been written to device [C:]!" + Environment.NewLine.ToString() + "Write-Protect is still enable.";
+
+                            statusStripEWF.Items[1].Text = "Device [C:] has been protected";
+                        }
                     }
 
                     // The Enable radio is checked again whatever the answer was.
@@ -1568,7 +1597,11 @@ namespace PAC_Utility
                 UART.Close(handle);
             }
 
-            public void Reg(int slot, int PortIndex)
+            /// <summary>
+            /// Writes the port's Serial key. Returns false when the key can't be written, for
+            /// example without write rights to the machine registry.
+            /// </summary>
+            public bool Reg(int slot, int PortIndex)
             {
                 RegistryKey rkey;
                 // Each slot reserves four port numbers, computed as slot*4+1+PortIndex. For
@@ -1597,17 +1630,20 @@ namespace PAC_Utility
                     // The product is written as a DWORD: 1843200*8 = 14745600.
                     rkey.SetValue("ClockRate", 1843200 * 8, RegistryValueKind.DWord);
                     rkey.Close();
+                    return true;
                 }
                 catch
                 {
+                    return false;
                 }
             }
 
             /// <summary>
             /// Returns the DosDevices name of a port, or null. For XP-8000 types it returns null
             /// when the Serial key or one of its values is missing. As a side effect, it sets
-            /// SlotStatus[slot] from LegacyDiscovered. Reg writes LegacyDiscovered as 0, so a port
-            /// written by Reg comes back with its name but leaves the slot marked "Unregistered".
+            /// SlotStatus[slot] from this port's LegacyDiscovered, and to "Unregistered" when the
+            /// port has none. Reg writes LegacyDiscovered as 0, so a port written by Reg comes back
+            /// with its name but leaves the slot marked "Unregistered".
             /// </summary>
             public string IsRegistered(int slot, int PortIndex)
             {
@@ -1624,6 +1660,7 @@ namespace PAC_Utility
                         {
                             try
                             {
+                                SlotStatus[slot] = "Unregistered";
                                 rkey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Services\\" + "Serial\\Parameters\\" + sSerial);
                                 sRegStatus = rkey.GetValue("LegacyDiscovered").ToString();
 
@@ -1678,9 +1715,9 @@ namespace PAC_Utility
                 devcon.StartInfo.CreateNoWindow = true;
                 devcon.Start();
 
-                // Neither process is waited on. The two 200 ms sleeps are the only gap before the
-                // registry import and before Detect reads the registry again.
-                Thread.Sleep(200);
+                // Each process is waited on, so the import follows the removal and Detect reads
+                // the registry only once the import has finished.
+                devcon.WaitForExit();
 
                 string path = App.app.Path + "serial_recover.reg";
                 Process regedit = new Process();
@@ -1691,7 +1728,7 @@ namespace PAC_Utility
                 regedit.StartInfo.CreateNoWindow = true;
                 regedit.Start();
 
-                Thread.Sleep(200);
+                regedit.WaitForExit();
 
                 Detect();
                 buttonRemoveAll.Enabled = false;
@@ -1706,6 +1743,7 @@ namespace PAC_Utility
                 // The port counts per module code must match those in Detect: 0xd4 has one port,
                 // 0xd5 two, 0x72/0x90 four, and 0x70/0x8E two. 0x71/0x8F have none and are
                 // skipped.
+                bool bRegOk = true;
                 for (Byte s = 1; s <= Sys.GetSlotCount(); s++)
                 {
                     SlotName[s] = "";
@@ -1727,13 +1765,11 @@ namespace PAC_Utility
                             {
                                 if (IsRegistered(s, i + 1) == null)
                                 {
-                                    // SlotStatus[s] keeps whatever the last IsRegistered call for
-                                    // this slot set. When the call above returned null it was not
-                                    // updated, so the value may come from an earlier scan or from
-                                    // the field's initial "Unregistered".
+                                    // SlotStatus[s] is what the call above read for this port:
+                                    // "Registered" only when its key has LegacyDiscovered 1.
                                     if (SlotStatus[s] != "Registered")
                                     {
-                                        Reg(s, i + 1);
+                                        bRegOk &= Reg(s, i + 1);
                                         bFlag = true;
                                     }
                                 }
@@ -1748,7 +1784,7 @@ namespace PAC_Utility
                                 {
                                     if (SlotStatus[s] != "Registered")
                                     {
-                                        Reg(s, i + 1);
+                                        bRegOk &= Reg(s, i + 1);
                                         bFlag = true;
                                     }
                                 }
@@ -1763,7 +1799,7 @@ namespace PAC_Utility
                                 {
                                     if (SlotStatus[s] != "Registered")
                                     {
-                                        Reg(s, i + 1);
+                                        bRegOk &= Reg(s, i + 1);
                                         bFlag = true;
                                     }
                                 }
@@ -1778,7 +1814,7 @@ namespace PAC_Utility
                                 {
                                     if (SlotStatus[s] != "Registered")
                                     {
-                                        Reg(s, i + 1);
+                                        bRegOk &= Reg(s, i + 1);
                                         bFlag = true;
                                     }
                                 }
@@ -1794,7 +1830,11 @@ namespace PAC_Utility
                 buttonRemoveAll.Enabled = true;
                 bFlag = true;
 
-                MessageBox.Show(Language.GetValue("Message", "RestartPcMsg"), Language.GetValue("Message", "PortSettingChange"));
+                if (bRegOk)
+                    MessageBox.Show(Language.GetValue("Message", "RestartPcMsg"), Language.GetValue("Message", "PortSettingChange"));
+                else
+                    MessageBox.Show("Register Error: some ports could not be written to the registry.", Language.GetValue("Message", "PortSettingChange"),
+                        MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
         #endregion
 
@@ -1842,11 +1882,12 @@ namespace PAC_Utility
                 {
                     try
                     {
-                        RegistryKey l_rkey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\LANNOTRA\\AutoExecution");
-                        // The report labels row i as "Program i+1" to match the screen, while the
-                        // registry value is Program{i}.
-                        tw.WriteLine("Program " + (i+1).ToString() + " : " + l_rkey.GetValue("Program" + i.ToString()).ToString());
-                        l_rkey.Close();
+                        using (RegistryKey l_rkey = Registry.CurrentUser.CreateSubKey("SOFTWARE\\LANNOTRA\\AutoExecution"))
+                        {
+                            // The report labels row i as "Program i+1" to match the screen, while the
+                            // registry value is Program{i}.
+                            tw.WriteLine("Program " + (i+1).ToString() + " : " + l_rkey.GetValue("Program" + i.ToString()).ToString());
+                        }
                     }
                     catch
                     {
@@ -1866,19 +1907,26 @@ namespace PAC_Utility
                 // The tree is cleared first because ScanIOModule adds one root node per slot on
                 // every call.
                 treeView.Nodes.Clear();
-                ScanIOModule();
-
-                for (int i = 0; i < treeView.Nodes.Count; i++)
+                // If the scan or the tree throws, the finally still closes the report with what
+                // it holds so far.
+                try
                 {
-                    tw.WriteLine("slot " + (i + 1).ToString() + " : " + treeView.Nodes[i].Text);
+                    ScanIOModule();
 
-                    for (int j = 0; j < treeView.Nodes[i].Nodes.Count; j++)
+                    for (int i = 0; i < treeView.Nodes.Count; i++)
                     {
-                        tw.WriteLine("        " + treeView.Nodes[i].Nodes[j].Text);
+                        tw.WriteLine("slot " + (i + 1).ToString() + " : " + treeView.Nodes[i].Text);
+
+                        for (int j = 0; j < treeView.Nodes[i].Nodes.Count; j++)
+                        {
+                            tw.WriteLine("        " + treeView.Nodes[i].Nodes[j].Text);
+                        }
                     }
                 }
-
-                tw.Close();
+                finally
+                {
+                    tw.Close();
+                }
             }
         #endregion
 
