@@ -21,27 +21,20 @@ namespace AutoInit
 
             byte[] hwarray = new byte[22];
             byte[] HWID = new byte[20];
-            byte[] HW_SN = new byte[20];
             // This reads 22 bytes: a 20-byte identifier followed by its 2-byte checksum.
             Memory.ReadMemory(0x23B00, hwarray, 22, 1);
-            byte[] Compare_HWID = CRC16(hwarray, 20);
-            for (int i = 0; i < 20; i++)
-            {
-                HW_SN[i] = hwarray[i];
-            }
-            MISC.WideString(HW_SN).Replace("\0", string.Empty);
+            byte[] Compare_CRC = CRC16(hwarray, 20);
 
 
             // The stored checksum is low byte first: byte 20 holds the low byte and byte 21 the
             // high byte. On a mismatch the registry is left untouched, but the watchdog and LED
             // steps below still run.
-            if (Compare_HWID[1] == (int)hwarray[20] && (int)Compare_HWID[0] == (int)hwarray[21])
+            if (Compare_CRC[1] == hwarray[20] && Compare_CRC[0] == hwarray[21])
             {
                 for (int i = 0; i < 20; i++)
                 {
                     HWID[i] = hwarray[i];
                 }
-                string HW_ID_String = MISC.WideString(HWID).Replace("\0", string.Empty);
                 RegistryKey modtype_key = Registry.LocalMachine.CreateSubKey("HARDWARE\\MODULETYPE");
                 // NUL padding is stripped so the identifier can match the case labels exactly.
                 string modtype = MISC.WideString(HWID).Replace("\0", string.Empty);
