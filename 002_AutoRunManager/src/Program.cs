@@ -10,7 +10,7 @@ namespace AutoRunManager {
 
         static void Main(string[] args) {
 
-            string sPT = "";
+            string sValue = "";
 
 
             for (int i = 0; i < 10; i++) {
@@ -19,23 +19,23 @@ namespace AutoRunManager {
 
                     RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\LANNOTRA\AutoExecution");
 
-                    sPT = key.GetValue("Delay" + i).ToString();
+                    sValue = key.GetValue("Delay" + i).ToString();
                     int iDelay = 0;
-                    if (Int32.TryParse(sPT, out iDelay)) {
+                    if (Int32.TryParse(sValue, out iDelay)) {
                         System.Threading.Thread.Sleep(iDelay * 1000);
                     }
 
-                    sPT = key.GetValue("Program" + i).ToString();
-                    if (sPT.Length > 3) {
+                    sValue = key.GetValue("Program" + i).ToString();
+                    if (sValue.Length > 3) {
                         ProcessStartInfo spInfo = new ProcessStartInfo();
-                        spInfo.FileName = sPT;
-                        spInfo.WorkingDirectory = Path.GetDirectoryName(sPT);
+                        spInfo.FileName = sValue;
+                        spInfo.WorkingDirectory = Path.GetDirectoryName(sValue);
 
                         System.Diagnostics.Process.Start(spInfo);
                     }
                     key.Close();
 
-                    if (sPT.Length <= 3)
+                    if (sValue.Length <= 3)
                         return;
 
                 } catch (Exception ex) {
