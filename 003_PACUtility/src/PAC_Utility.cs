@@ -472,16 +472,16 @@ namespace PAC_Utility
             //*********************************************************************************************
             private void getSystemInformation()
             {
-                string strSerial            = "";
+                string strHWID              = "";
                 string strOSVersion         = "";
-                string strBackplaneVersion  = "";
-                string strPacSDKVersion     = "";
-                string strCpdManagerVersion = "";
-                string strCPUBoardVersion   = "";
+                string strOSHWID            = "";
+                string strPacSDKFile        = "";
+                string strFileVersion       = "";
+                string strOSForCPU          = "";
                 string strDriverVxCar       = "";
                 string strDriverPCIBPIO     = "";
                 string strDriverBus         = "";
-                string strStrFileVer        = "";
+                string strAutoinitFile      = "";
                 
                 this.Text = "PAC Utility V" + PacUtilityInfo.AssemblyVersion + "  " + PacUtilityInfo.AssemblyBuildDate;
 
@@ -508,26 +508,26 @@ namespace PAC_Utility
                     switch (OStype)
                     {
                         case "WES2009":
-                            strPacSDKVersion = "C:\\windows\\pacsdk.dll";
-                            strStrFileVer = "C:\\windows\\autoinit.exe";
+                            strPacSDKFile = "C:\\windows\\pacsdk.dll";
+                            strAutoinitFile = "C:\\windows\\autoinit.exe";
                             buttonRegisterAll.Visible = true;
                             buttonRemoveAll.Visible = true;
                             break;
 
                         case "WES7":
-                            strPacSDKVersion = "C:\\windows\\system32\\pacsdk.dll";
+                            strPacSDKFile = "C:\\windows\\system32\\pacsdk.dll";
                             if(File.Exists(@"C:\Windows\autoinit.exe"))
-                                strStrFileVer = "C:\\Windows\\autoinit.exe";
+                                strAutoinitFile = "C:\\Windows\\autoinit.exe";
                             else
-                                strStrFileVer = "C:\\lannotra\\pac_utility\\autoinit.exe";
+                                strAutoinitFile = "C:\\lannotra\\pac_utility\\autoinit.exe";
 
                             buttonRegisterAll.Visible = false;
                             buttonRemoveAll.Visible = false;
                             break;
 
                         case "WES10IoT":
-                            strPacSDKVersion = "C:\\windows\\system32\\pacsdk.dll";
-                            strStrFileVer = "C:\\lannotra\\pac_utility\\autoinit.exe";
+                            strPacSDKFile = "C:\\windows\\system32\\pacsdk.dll";
+                            strAutoinitFile = "C:\\lannotra\\pac_utility\\autoinit.exe";
                             buttonRegisterAll.Visible = false;
                             buttonRemoveAll.Visible = false;
                             break;
@@ -541,13 +541,13 @@ namespace PAC_Utility
                 // must all exist, or the exception leaves getSystemInformation and
                 // PAC_Utility_Load.
                 key = Registry.LocalMachine.OpenSubKey("SOFTWARE\\LANNOTRA\\OS");               
-                strBackplaneVersion = key.GetValue("HWID").ToString();
-                strCPUBoardVersion  = key.GetValue("OSForCPU").ToString();
+                strOSHWID   = key.GetValue("HWID").ToString();
+                strOSForCPU = key.GetValue("OSForCPU").ToString();
 
                 if (isRegistryExist("HARDWARE", "MODULETYPE", "HWID") == true && isRegistryExist("HARDWARE", "MODULETYPE", "CPU") == true)
                 {
                     key = Registry.LocalMachine.OpenSubKey("HARDWARE\\MODULETYPE");
-                    strSerial = key.GetValue("HWID").ToString();
+                    strHWID = key.GetValue("HWID").ToString();
 
                     // The CPU string picks PacType and which rows are visible. The default leaves
                     // PacType at 0, which matches none of the PacType_ constants.
@@ -593,7 +593,7 @@ namespace PAC_Utility
                             PacType = PacType_XP8X3X;
                             // For these models, the type box shows the HWID read from
                             // HARDWARE\MODULETYPE.
-                            txtPacType.Text = strSerial;
+                            txtPacType.Text = strHWID;
                             gbBattery.Visible = false;
                             lbRTCBattery.Visible = false;
                             lbBattery3.Visible = false;
@@ -613,7 +613,7 @@ namespace PAC_Utility
 
                         case "E3827":
                             PacType = PacType_iPPC47x1;
-                            txtPacType.Text = strSerial;
+                            txtPacType.Text = strHWID;
                             gbBattery.Visible = false;
                             lbAutoinitVersion.Visible = true;
                             txtAutoinitVersion.Visible = true;
@@ -632,7 +632,7 @@ namespace PAC_Utility
 
                         case "E3845":
                             PacType = PacType_XP9X8X;
-                            txtPacType.Text = strSerial;
+                            txtPacType.Text = strHWID;
                             gbBattery.Visible = false;
                             lbRTCBattery.Visible = false;
                             lbBattery3.Visible = false;
@@ -651,7 +651,7 @@ namespace PAC_Utility
 
                         case "E3950":
                             PacType = PacType_AXP9X9X;
-                            txtPacType.Text = strSerial;
+                            txtPacType.Text = strHWID;
                             gbBattery.Visible = false;
                             lbRTCBattery.Visible = false;
                             lbBattery3.Visible = false;
@@ -671,7 +671,7 @@ namespace PAC_Utility
 
                         case "i5-8365UE":
                             PacType = PacType_AXP9X5X;
-                            txtPacType.Text = strSerial;
+                            txtPacType.Text = strHWID;
                             gbBattery.Visible = false;
                             lbRTCBattery.Visible = false;
                             lbBattery3.Visible = false;
@@ -725,54 +725,54 @@ namespace PAC_Utility
 
                     txtOSVersion.Text = strOSVersion;
                     // The final text is "<OSForCPU> , <version> , <Date>".
-                    txtOSVersion.Text = strCPUBoardVersion + " , " + txtOSVersion.Text;
+                    txtOSVersion.Text = strOSForCPU + " , " + txtOSVersion.Text;
                     txtOSVersion.ForeColor = Color.Black;
 
                     // For the IoT board names listed here, the OS is flagged when the MODULETYPE
                     // HWID does not contain the board name. For any other name, the HWID under the
-                    // OS key must equal it exactly. With no MODULETYPE key, strSerial is "", so
+                    // OS key must equal it exactly. With no MODULETYPE key, strHWID is "", so
                     // the listed names are always flagged.
-                    if (strCPUBoardVersion == "AXP9X91IoT")
+                    if (strOSForCPU == "AXP9X91IoT")
                     {
-                        if (strSerial.IndexOf("AXP9X91IoT") < 0)
+                        if (strHWID.IndexOf("AXP9X91IoT") < 0)
                         {
                             txtOSVersion.Text = txtOSVersion.Text + " (ERROR)";
                             txtOSVersion.ForeColor = Color.Red;
                         }
                     }
-                    else if (strCPUBoardVersion == "AXP9X51IoT")
+                    else if (strOSForCPU == "AXP9X51IoT")
                     {
-                        if (strSerial.IndexOf("AXP9X51IoT") < 0)
+                        if (strHWID.IndexOf("AXP9X51IoT") < 0)
                         {
                             txtOSVersion.Text = txtOSVersion.Text + " (ERROR)";
                             txtOSVersion.ForeColor = Color.Red;
                         }
                     }
-                    else if (strCPUBoardVersion == "XP9X81IoT")
+                    else if (strOSForCPU == "XP9X81IoT")
                     {
-                        if (strSerial.IndexOf("XP9X81IoT") < 0)
+                        if (strHWID.IndexOf("XP9X81IoT") < 0)
                         {
                             txtOSVersion.Text = txtOSVersion.Text + " (ERROR)";
                             txtOSVersion.ForeColor = Color.Red;
                         }
                     }
-                    else if (strCPUBoardVersion == "XP8X81IoT")
+                    else if (strOSForCPU == "XP8X81IoT")
                     {
-                        if (strSerial.IndexOf("XP8X81IoT") < 0)
+                        if (strHWID.IndexOf("XP8X81IoT") < 0)
                         {
                             txtOSVersion.Text = txtOSVersion.Text + " (ERROR)";
                             txtOSVersion.ForeColor = Color.Red;
                         }
                     }
-                    else if (strCPUBoardVersion == "XP8X71IoT")
+                    else if (strOSForCPU == "XP8X71IoT")
                     {
-                        if (strSerial.IndexOf("XP8X71IoT") < 0)
+                        if (strHWID.IndexOf("XP8X71IoT") < 0)
                         {
                             txtOSVersion.Text = txtOSVersion.Text + " (ERROR)";
                             txtOSVersion.ForeColor = Color.Red;
                         }
                     }
-                    else if (strBackplaneVersion != strSerial)
+                    else if (strOSHWID != strHWID)
                     {
                         txtOSVersion.Text = txtOSVersion.Text + " (ERROR)";
                         txtOSVersion.ForeColor = Color.Red;
@@ -804,7 +804,7 @@ namespace PAC_Utility
 
                 try
                 {
-                    FileInfo fileInfoPacSDK = new FileInfo(strPacSDKVersion);
+                    FileInfo fileInfoPacSDK = new FileInfo(strPacSDKFile);
                     // The PacSDK and PacNET dates use LastWriteTimeUtc. The autoinit row does too,
                     // while serial.sys and the driver rows use local LastWriteTime.
                     txtPacSdkVersion.Text = Sys.GetPacSDKVersion() + " , " + fileInfoPacSDK.LastWriteTimeUtc.ToShortDateString();
@@ -835,10 +835,10 @@ namespace PAC_Utility
 
                 try
                 {
-                    FileVersionInfo myFileVersion = FileVersionInfo.GetVersionInfo(strStrFileVer);
-                    FileInfo myFileInfo = new FileInfo(strStrFileVer);
-                    strCpdManagerVersion = myFileVersion.FileMajorPart + "." + myFileVersion.FileMinorPart + "." + myFileVersion.FileBuildPart + "." + myFileVersion.FilePrivatePart;
-                    txtAutoinitVersion.Text = strCpdManagerVersion + " , " + myFileInfo.LastWriteTimeUtc.ToShortDateString();
+                    FileVersionInfo myFileVersion = FileVersionInfo.GetVersionInfo(strAutoinitFile);
+                    FileInfo myFileInfo = new FileInfo(strAutoinitFile);
+                    strFileVersion = myFileVersion.FileMajorPart + "." + myFileVersion.FileMinorPart + "." + myFileVersion.FileBuildPart + "." + myFileVersion.FilePrivatePart;
+                    txtAutoinitVersion.Text = strFileVersion + " , " + myFileInfo.LastWriteTimeUtc.ToShortDateString();
                 }
                 catch
                 {
@@ -849,8 +849,8 @@ namespace PAC_Utility
                 {
                     FileVersionInfo myFileVersion = FileVersionInfo.GetVersionInfo(@"C:\windows\system32\drivers\serial.sys");
                     FileInfo myFileInfo = new FileInfo(@"C:\windows\system32\drivers\serial.sys");
-                    strCpdManagerVersion = myFileVersion.FileMajorPart + "." + myFileVersion.FileMinorPart + "." + myFileVersion.FileBuildPart + "." + myFileVersion.FilePrivatePart;
-                    txtSerialSys.Text = strCpdManagerVersion + " , " + myFileInfo.LastWriteTime.ToShortDateString() ;
+                    strFileVersion = myFileVersion.FileMajorPart + "." + myFileVersion.FileMinorPart + "." + myFileVersion.FileBuildPart + "." + myFileVersion.FilePrivatePart;
+                    txtSerialSys.Text = strFileVersion + " , " + myFileInfo.LastWriteTime.ToShortDateString() ;
                 }
                 catch
                 {
