@@ -232,7 +232,7 @@ namespace PAC_Utility
             private void PAC_Utility_Load(object sender, EventArgs e)
             {
                 getSystemInformation();         
-                iniMuiLanguage = iniHandler.IniStructure.ReadIni((App.app.Path + "MUILanguage.ini")); 
+                iniMuiLanguage = iniHandler.IniStructure.ReadIni(App.app.Path + "MUILanguage.ini"); 
 
                 //*** Change Display Language ***
 
@@ -241,7 +241,7 @@ namespace PAC_Utility
                 // another language.
                 Language.Initial(strLangCode);
 
-                iniSetting = iniHandler.IniStructure.ReadIni((App.app.Path + "PacUtility_Setting.ini"));
+                iniSetting = iniHandler.IniStructure.ReadIni(App.app.Path + "PacUtility_Setting.ini");
 
                 string strLanguage = iniSetting.GetValue("Language", "Language");
                 if (strLanguage != "English")
@@ -251,10 +251,9 @@ namespace PAC_Utility
 
                 //*** Reload Language List ***
 
-                string[] r = Directory.GetFiles(App.app.Path + "Language\\", "*.ini");
                 string BaseName;
 
-                foreach (string f in r)
+                foreach (string f in Directory.GetFiles(App.app.Path + "Language\\", "*.ini"))
                 {
                     // The base name is both the menu text and the file name. For example,
                     // "...\Language\Deutsch.ini" becomes "Deutsch", and tsmi_lng_Click rebuilds
@@ -275,14 +274,11 @@ namespace PAC_Utility
 
             private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
             {
-                int i = 0;
-
-                i = tabControl.SelectedIndex;
                 int j;
 
                 // The case numbers are tab indices and must follow the page order in the tab
                 // control.
-                switch (i)
+                switch (tabControl.SelectedIndex)
                 {
                     case 0: //System Information
                         readModuleNameOnSlot();
@@ -989,15 +985,13 @@ namespace PAC_Utility
             /// </summary>
             private void InitMUILanguage()
             {
-                RegistryKey registry_local_machine = Registry.LocalMachine;
-
                 try
                 {
                     switch (OStype)
                     {
                         case "WES2009":
                         {
-                            RegistryKey rkey = registry_local_machine.OpenSubKey("SYSTEM\\CurrentControlSet\\Control\\Nls\\MUILanguages"); //Use for windows embeded
+                            RegistryKey rkey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Control\\Nls\\MUILanguages"); //Use for windows embeded
                             sLCID = rkey.GetValueNames();
                             cmbSelectLCID.Items.Clear();
                             for (int i = 0; i < sLCID.Length; i++)
@@ -1010,7 +1004,7 @@ namespace PAC_Utility
 
                         case "WES7":
                         {
-                            RegistryKey rkey = registry_local_machine.OpenSubKey("SYSTEM\\CurrentControlSet\\Control\\MUI\\UILanguages"); //Use for windows embeded
+                            RegistryKey rkey = Registry.LocalMachine.OpenSubKey("SYSTEM\\CurrentControlSet\\Control\\MUI\\UILanguages"); //Use for windows embeded
                             sLCID = rkey.GetSubKeyNames();
                             cmbSelectLCID.Items.Clear();
                             for (int i = 0; i < sLCID.Length; i++)
@@ -1035,24 +1029,18 @@ namespace PAC_Utility
             /// </summary>
             private bool isRegistryExist(string path, string item, string valueName)
             {
-                string[] CSN, VN;
-
                 bool reg = false;
 
                 try
                 {
-                    RegistryKey registry_local_machine = Registry.LocalMachine;
-                    RegistryKey rkey = registry_local_machine.OpenSubKey(path);
+                    RegistryKey rkey = Registry.LocalMachine.OpenSubKey(path);
 
-                    CSN = rkey.GetSubKeyNames();
-
-                    foreach (string s in CSN)
+                    foreach (string s in rkey.GetSubKeyNames())
                     {
                         if (string.Equals(s, item, StringComparison.OrdinalIgnoreCase))
                         {
                             rkey = rkey.OpenSubKey(item);
-                            VN = rkey.GetValueNames();
-                            foreach (string v in VN)
+                            foreach (string v in rkey.GetValueNames())
                             {
                                 if (v == valueName)
                                 {
@@ -1087,8 +1075,8 @@ namespace PAC_Utility
 
                 try
                 {
-                    // Always shows seven slots, whatever Sys.GetSlotCount() reports. The arrays
-                    // are sized eight so that slots 1..7 index them directly.
+                    // Always shows seven slots, whatever Sys.GetSlotCount() reports. ModuleName
+                    // is sized eight so that slots 1..7 index it directly.
                     TextBox[] txtSlot = new TextBox[] { txtSlot1, txtSlot2, txtSlot3, txtSlot4, txtSlot5, txtSlot6, txtSlot7 };
                     Label[] lbSlot = new Label[] { lbSlot1, lbSlot2, lbSlot3, lbSlot4, lbSlot5, lbSlot6, lbSlot7 };
 
@@ -1097,15 +1085,9 @@ namespace PAC_Utility
                         txtSlot[i].Text = "";
                     }
 
-                    IntPtr hMutex;
-                    int iNotifyIndex;
-
                     handle = UART.Open("");
-                    hMutex = IntPtr.Zero;
 
-                    iNotifyIndex = 0;
                     Byte[] bRecv;
-                    Byte[] Command = new Byte[64];
 
                     int iSlotCount = 7;
 
@@ -1115,18 +1097,16 @@ namespace PAC_Utility
                         lbSlot[i].Visible = true;
                     }
 
-                    Boolean[] ModuleExist = new Boolean[8];
                     string[] ModuleName = new string[8];
 
                     // This is the same name query Detect sends to a module that reports 255.
-                    Command = MISC.AnsiString("$00M");
+                    Byte[] Command = MISC.AnsiString("$00M");
 
                     for (byte s = 1; s <= iSlotCount; s++)
                     {
-                        ModuleExist[s] = Sys.ModuleExists(hMutex, s);
-                        if (ModuleExist[s] == true)
+                        if (Sys.ModuleExists(IntPtr.Zero, s))
                         {
-                            iNotifyIndex = Sys.GetModuleName( s, ref ModuleName[s] );
+                            int iNotifyIndex = Sys.GetModuleName( s, ref ModuleName[s] );
                             
                             txtSlot[s-1].Text = ModuleName[s];
 
@@ -1262,7 +1242,7 @@ namespace PAC_Utility
                         // The eighth line of the get-config output is shown as the protected
                         // volume. If the output has fewer lines, the index throws and the status
                         // text stays unchanged.
-                        statusStripEWF.Items[1].Text = textBoxEWFStatus.Lines[7].ToString() + "has been protected.";
+                        statusStripEWF.Items[1].Text = textBoxEWFStatus.Lines[7] + "has been protected.";
                         radioButtonEWFEnable.Checked = true;
                         radioButtonEWFCommit.Enabled = true;
                     }
@@ -1277,7 +1257,7 @@ namespace PAC_Utility
                 {
                     // A missing uwfmgr or a failed WMI query is shown below whatever get-config
                     // printed, so the tab and the saved report tell of it.
-                    textBoxEWFStatus.Text += Environment.NewLine.ToString() + "EWF Error:" + ex.Message;
+                    textBoxEWFStatus.Text += Environment.NewLine + "EWF Error:" + ex.Message;
                 }
             }
 
@@ -1299,11 +1279,11 @@ namespace PAC_Utility
                     // without administrator rights. Its output is shown then, in place of success.
                     if (ewf.ExitCode != 0)
                     {
-                        textBoxEWFStatus.Text = "Write-Protect enable Failed!" + Environment.NewLine.ToString() + sOutput;
+                        textBoxEWFStatus.Text = "Write-Protect enable Failed!" + Environment.NewLine + sOutput;
                     }
                     else
                     {
-                        textBoxEWFStatus.Text = "Write-Protect enable Success!" + Environment.NewLine.ToString() + "You must restart this computer for the changes to take effect.";
+                        textBoxEWFStatus.Text = "Write-Protect enable Success!" + Environment.NewLine + "You must restart this computer for the changes to take effect.";
 
                         statusStripEWF.Items[1].Text = "Device [C:] has been protected";
                         buttonEWFSetting.Enabled = false;
@@ -1330,11 +1310,11 @@ namespace PAC_Utility
 
                         if (ewf.ExitCode != 0)
                         {
-                            textBoxEWFStatus.Text = "Write-Protect disable Failed!" + Environment.NewLine.ToString() + sOutput;
+                            textBoxEWFStatus.Text = "Write-Protect disable Failed!" + Environment.NewLine + sOutput;
                         }
                         else
                         {
-                            textBoxEWFStatus.Text = "The change status has been written to device [C:]!" + Environment.NewLine.ToString() + "Write-Protect is still enable.";
+                            textBoxEWFStatus.Text = "The change status has been written to device [C:]!" + Environment.NewLine + "Write-Protect is still enable.";
 
                             statusStripEWF.Items[1].Text = "Device [C:] has been protected";
                         }
@@ -1407,7 +1387,6 @@ namespace PAC_Utility
                 {
                     const string root = "root\\standardcimv2\\embedded";
                     ManagementScope scope = new ManagementScope(root);
-                    bool isUwfEnabled;
 
                     using (ManagementClass uwfClass = new ManagementClass(scope.Path.Path, "UWF_Filter", null))
                     {
@@ -1415,8 +1394,7 @@ namespace PAC_Utility
 
                         foreach (ManagementObject uwfClassInstance in uwfClassInstances)
                         {
-                            isUwfEnabled = (bool)uwfClassInstance.GetPropertyValue("CurrentEnabled");
-                            return isUwfEnabled;
+                            return (bool)uwfClassInstance.GetPropertyValue("CurrentEnabled");
                         }
                     }
                 }
@@ -1495,7 +1473,7 @@ namespace PAC_Utility
                     {
                         bRecv = new byte[32];
 
-                        Sys.ChangeSlot(Convert.ToByte(s));
+                        Sys.ChangeSlot(s);
                         UART.SendCmd(handle, MISC.AnsiString("$00M"), bRecv);
                         sResult = MISC.WideString(bRecv);
 
@@ -1651,7 +1629,6 @@ namespace PAC_Utility
                 string sSerial = "Serial" + ((slot * 4 + 1) + PortIndex).ToString();
                 string sRegStatus;
                 string sDosDevices;
-                string rString;
 
                 switch (PacType)
                 {
@@ -1675,14 +1652,13 @@ namespace PAC_Utility
 
                                 sDosDevices = rkey.GetValue("DosDevices").ToString();
                                 rkey.Close();
-                                rString = sDosDevices;
                             }
                             catch
                             {
                                 return null;
                             }
                         }
-                        return rString;
+                        return sDosDevices;
 
                     // These types build the name without looking at the registry, so they never
                     // return null, and Detect lists every port as registered. PacType_AXP9X9X,
