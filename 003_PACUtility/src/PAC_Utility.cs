@@ -39,7 +39,7 @@ namespace PAC_Utility
             public const int PacType_AXP9X5X = 9;
 
             public int PacType;
-            public static bool bFlag = false;
+            public static bool bPortSettingChanged = false;
             public string OStype = "";
             /// <summary>
             /// Indexed by slot number from 1, so entry 0 is never used.
@@ -1422,7 +1422,7 @@ namespace PAC_Utility
                 treeView.ExpandAll();
 
                 // A fresh scan resets the flag. Register All and Remove All set it back to true.
-                bFlag = false;
+                bPortSettingChanged = false;
             }
 
             public void Detect()
@@ -1709,7 +1709,7 @@ namespace PAC_Utility
                 Detect();
                 buttonRemoveAll.Enabled = false;
                 buttonRegisterAll.Enabled = true;
-                bFlag = true;
+                bPortSettingChanged = true;
 
                 MessageBox.Show(Language.GetValue("Message", "RestartPcMsg"), Language.GetValue("Message", "PortSettingChange"));
             }
@@ -1746,7 +1746,7 @@ namespace PAC_Utility
                                     if (SlotStatus[s] != "Registered")
                                     {
                                         bRegOk &= Reg(s, i + 1);
-                                        bFlag = true;
+                                        bPortSettingChanged = true;
                                     }
                                 }
 
@@ -1761,7 +1761,7 @@ namespace PAC_Utility
                                     if (SlotStatus[s] != "Registered")
                                     {
                                         bRegOk &= Reg(s, i + 1);
-                                        bFlag = true;
+                                        bPortSettingChanged = true;
                                     }
                                 }
                             }
@@ -1776,7 +1776,7 @@ namespace PAC_Utility
                                     if (SlotStatus[s] != "Registered")
                                     {
                                         bRegOk &= Reg(s, i + 1);
-                                        bFlag = true;
+                                        bPortSettingChanged = true;
                                     }
                                 }
                             }
@@ -1791,7 +1791,7 @@ namespace PAC_Utility
                                     if (SlotStatus[s] != "Registered")
                                     {
                                         bRegOk &= Reg(s, i + 1);
-                                        bFlag = true;
+                                        bPortSettingChanged = true;
                                     }
                                 }
                             }
@@ -1804,7 +1804,7 @@ namespace PAC_Utility
                 Detect();
                 buttonRegisterAll.Enabled = false;
                 buttonRemoveAll.Enabled = true;
-                bFlag = true;
+                bPortSettingChanged = true;
 
                 if (bRegOk)
                     MessageBox.Show(Language.GetValue("Message", "RestartPcMsg"), Language.GetValue("Message", "PortSettingChange"));
@@ -1828,7 +1828,7 @@ namespace PAC_Utility
             }
         #endregion
 
-        #region Systen Information
+        #region System Information
             private void tsmi_Save_Click(object sender, EventArgs e)
             {
                 // The file is named by day in yyyyMMdd form, so a second save on the same day
