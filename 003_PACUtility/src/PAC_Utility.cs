@@ -236,10 +236,10 @@ namespace PAC_Utility
 
                 //*** Change Display Language ***
 
-                string strLangCode = App.app.Path + "Language\\English.ini";
+                string strLangFile = App.app.Path + "Language\\English.ini";
                 // English is loaded first and then replaced below when the saved setting names
                 // another language.
-                Language.Initial(strLangCode);
+                Language.Initial(strLangFile);
 
                 iniSetting = iniHandler.IniStructure.ReadIni(App.app.Path + "PacUtility_Setting.ini");
 
@@ -408,10 +408,7 @@ namespace PAC_Utility
                 tsmi_Language.Text = Language.GetValue("Menu", "Language");
                 tsmi_Save.Text = Language.GetValue("Menu", "SaveInfo");
 
-                // Tab indices follow the order the pages are added in InitializeComponent (System,
-                // Auto Execution, EWF, Multi-serial, Language). The switch in
-                // tabControl_SelectedIndexChanged uses the same order.
-                tabControl.TabPages[0].Text = Language.GetValue("TabSystem", "TabName");
+                tabPageSystem.Text = Language.GetValue("TabSystem", "TabName");
                 lbTabSystemInfoDes.Text = Language.GetValue("TabSystem", "Description");
                 lbPacType.Text = Language.GetValue("TabSystem", "PacType");
                 lbSerialNum.Text = Language.GetValue("TabSystem", "SerialNumber");
@@ -431,13 +428,13 @@ namespace PAC_Utility
                 gbModuleOnSlot.Text = Language.GetValue("TabSystem", "GroupModuleonSlot");
                 gbPacInfo.Text = Language.GetValue("TabSystem", "GroupPacInformation");
 
-                tabControl.TabPages[1].Text = Language.GetValue("TabAutoExe", "TabName");
+                tabPageRun.Text = Language.GetValue("TabAutoExe", "TabName");
                 lbTabAutoExeDes.Text = Language.GetValue("TabAutoExe", "Description");
                 lbAutoTip.Text = Language.GetValue("TabAutoExe", "Tips");
                 btPClear.Text = Language.GetValue("TabAutoExe", "ProgramClear");
                 btSaveAuto.Text = Language.GetValue("TabAutoExe", "ProgramSave");
 
-                tabControl.TabPages[2].Text = Language.GetValue("TabEWF", "TabName");
+                tabPageEWF.Text = Language.GetValue("TabEWF", "TabName");
                 lbTabEwfDes.Text = Language.GetValue("TabEWF", "Description");
                 ckbEWFStatus.Text = Language.GetValue("TabEWF", "EwfStatus");
                 groupBoxEWF.Text = Language.GetValue("TabEWF", "EwfControl");
@@ -446,12 +443,12 @@ namespace PAC_Utility
                 radioButtonEWFCommit.Text = Language.GetValue("TabEWF", "EwfCommit");
                 buttonEWFSetting.Text = Language.GetValue("TabEWF", "EwfSetting");
 
-                tabControl.TabPages[3].Text = Language.GetValue("TabMultiSerial", "TabName");
+                tabPageMultiIO.Text = Language.GetValue("TabMultiSerial", "TabName");
                 lbTabMultiPort.Text = Language.GetValue("TabMultiSerial", "Description");
                 buttonRegisterAll.Text = Language.GetValue("TabMultiSerial", "RegisterAll");
                 buttonRemoveAll.Text = Language.GetValue("TabMultiSerial", "RemoveAll");
 
-                tabControl.TabPages[4].Text = Language.GetValue("TabLanguageSetting", "TabName");
+                tabPageSystemSet.Text = Language.GetValue("TabLanguageSetting", "TabName");
                 lbTabSystemSet.Text = Language.GetValue("TabLanguageSetting", "Description");
                 lbSelectLang.Text = Language.GetValue("TabLanguageSetting", "SelectLang");
                 btSetLanguage.Text = Language.GetValue("TabLanguageSetting", "Set");
@@ -1106,11 +1103,11 @@ namespace PAC_Utility
                     {
                         if (Sys.ModuleExists(IntPtr.Zero, s))
                         {
-                            int iNotifyIndex = Sys.GetModuleName( s, ref ModuleName[s] );
+                            int iModuleCode = Sys.GetModuleName( s, ref ModuleName[s] );
                             
                             txtSlot[s-1].Text = ModuleName[s];
 
-                            if (255 == iNotifyIndex)
+                            if (255 == iModuleCode)
                              {
                                  Sys.ChangeSlot( s );
 
