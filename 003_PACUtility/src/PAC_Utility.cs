@@ -1368,7 +1368,7 @@ namespace PAC_Utility
             /// This handler is wired to both the Enable and Disable radios, so any change in the
             /// selection turns Apply on.
             /// </summary>
-            private void radioButtonEWFDisable_CheckedChanged(object sender, EventArgs e)
+            private void radioButtonEWF_CheckedChanged(object sender, EventArgs e)
             {
                 buttonEWFSetting.Enabled = true;
             }            
@@ -2310,7 +2310,7 @@ namespace PAC_Utility
                 this.radioButtonEWFDisable.TabStop = true;
                 this.radioButtonEWFDisable.Text = "Disable";
                 this.radioButtonEWFDisable.UseVisualStyleBackColor = true;
-                this.radioButtonEWFDisable.CheckedChanged += new EventHandler(this.radioButtonEWFDisable_CheckedChanged);
+                this.radioButtonEWFDisable.CheckedChanged += new EventHandler(this.radioButtonEWF_CheckedChanged);
                 // 
                 // radioButtonEWFEnable
                 // 
@@ -2324,7 +2324,7 @@ namespace PAC_Utility
                 this.radioButtonEWFEnable.TabStop = true;
                 this.radioButtonEWFEnable.Text = "Enable";
                 this.radioButtonEWFEnable.UseVisualStyleBackColor = true;
-                this.radioButtonEWFEnable.CheckedChanged += new EventHandler(this.radioButtonEWFDisable_CheckedChanged);
+                this.radioButtonEWFEnable.CheckedChanged += new EventHandler(this.radioButtonEWF_CheckedChanged);
                 // 
                 // tabControl
                 // 
